@@ -236,7 +236,21 @@ namespace System.Data.SqlServerCe
 
 		public override void Close() { inner.Close(); }
 
-		public override DataTable GetSchemaTable() { return inner.GetSchemaTable(); }
+		// LINQ to SQL buffers an open reader's rows in a DataTable built from this schema when it runs another command
+		// meanwhile. An IDENTITY column, which SqlCeCommand made SQLite's INTEGER primary key, is SQL Server's
+		// Decimal(18,0) there, as the typed getters read it.
+		public override DataTable GetSchemaTable()
+		{
+			DataTable schema = inner.GetSchemaTable();
+			foreach (DataRow column in schema.Rows)
+			{
+				if ("INTEGER".Equals(column["DataTypeName"]))
+				{
+					column["DataType"] = typeof(decimal);
+				}
+			}
+			return schema;
+		}
 
 		public override IEnumerator GetEnumerator() { return inner.GetEnumerator(); }
 

@@ -41,13 +41,19 @@ namespace www.RelaxNews.Tests
 			{
 				Assert.False(db.DatabaseExists());
 				db.ExecuteCommand(schema);
-				db.NEWS_REFs.InsertAllOnSubmit(new[] { new NEWS_REF { active = 1 }, new NEWS_REF { active = 0 } });
+				foreach (string title in new[] { "First", "Second" })
+				{
+					var news = new NEWS_REF { active = 1 };
+					news.NEWS_VALUEs.Add(new NEWS_VALUE { languagecode = 1, name = title });
+					db.NEWS_REFs.InsertOnSubmit(news);
+				}
 				db.SubmitChanges();
 			}
 			using (var db = new RelaxDataContext())
 			{
 				Assert.True(File.Exists("relax.sdf"));
-				Assert.Equal(new int?[] { 1, 0 }, db.NEWS_REFs.OrderBy(n => n.id).Select(n => n.active).ToArray());
+				// Each item's texts load while the items are still being read.
+				Assert.Equal(new[] { "First", "Second" }, db.NEWS_REFs.OrderBy(n => n.id).AsEnumerable().Select(n => n.NEWS_VALUEs.Single().name));
 			}
 		}
 
